@@ -8,7 +8,7 @@ namespace BusinessObjects.Invitation
 	public class InvitationData
 	{
 		private string invitationId;
-		private string recieverId;
+		private string receiverId;
 		private string senderId;
 		private string senderName;
 		private DateTime sentDate;
@@ -28,8 +28,8 @@ namespace BusinessObjects.Invitation
 		}
 		public string RecieverId 
 		{
-			set{recieverId = value;}
-			get{return recieverId;}
+			set{receiverId = value;}
+			get{return receiverId;}
 		}
 		public string SenderId
 		{

@@ -9,8 +9,8 @@ namespace BusinessObjects.Users
 	{
 		private long userID;
 		private string userName;
-		private string passwrod;
-        private string oldPasswrod;
+		private string password;
+        private string oldPassword;
 		private string firstName;
 		private string lastName;
 		private string address1;
@@ -43,12 +43,12 @@ namespace BusinessObjects.Users
 		}
 		public string Pword
 		{
-			set{passwrod = value;}
-			get{return passwrod;}
+			set{password = value;}
+			get{return password;}
 		}
         public string OldPasswrod {
-            set { oldPasswrod = value; }
-            get { return oldPasswrod; }
+            set { oldPassword = value; }
+            get { return oldPassword; }
         }
 		public string FirstName 
 		{
