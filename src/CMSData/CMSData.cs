@@ -8,15 +8,15 @@ namespace BusinessObjects.CMSData
         private string pageId;
         private string pageName;
         private string constr;
-        private string pgData;
+        private string pageData;
        
         public CMSData()
         {
 
         }
         public string pdata {
-            get { return pgData; }
-            set { pgData = value; }
+            get { return pageData; }
+            set { pageData = value; }
         }
         public string ConStr {
             get { return constr; }
